@@ -1,0 +1,4 @@
+Partial Class OP_PaymentMode
+    Inherits System.Web.UI.Page
+
+End Class
