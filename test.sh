@@ -10,7 +10,8 @@ check() { # check WHAT COMMAND...: a pass when the command succeeds
   local what=$1; shift
   if "$@" >/dev/null; then passed=$((passed + 1)); else failed=$((failed + 1)); echo "FAIL: $what"; fi
 }
-status() { [ "$(curl -s -o /dev/null -w '%{http_code}' "$url$1")" = 200 ]; }
+code() { curl -s -o /dev/null -w '%{http_code}' "$url$1"; }
+status() { [ "$(code "$1")" = 200 ]; }
 input() { grep -o "<input [^>]*id=\"$2\"[^>]*>" "$1"; } # input FILE ID: that field's tag
 field() { input "$1" "$2" | sed -n 's/.* value="\([^"]*\)".*/\1/p'; } # field FILE ID: its value
 has() { input "$1" "$2" | grep -q "$3"; } # has FILE ID TEXT
@@ -20,14 +21,14 @@ server=$!
 trap 'kill $server; wait $server; rm -rf "$tmp"' EXIT
 # The first run may install packages, and the first request compiles the page.
 for _ in $(seq 900); do
-  status /PaymentMode.aspx && break
+  [[ ! $(code /PaymentMode.aspx) =~ ^(000|502)$ ]] && break # no server yet, or nginx before Mono
   kill -0 $server 2>/dev/null || { cat "$tmp/run.log"; echo "0 passed, 1 failed"; exit 1; }
   sleep 1
 done
 
 # 1. Opening the page: every field, the read-only and disabled figures, its scripts and stylesheets.
 page=$tmp/page.html
-curl -s -o "$page" "$url/PaymentMode.aspx"
+check "open: the page answers 200" [ "$(curl -s -o "$page" -w '%{http_code}' "$url/PaymentMode.aspx")" = 200 ]
 fields="txtPatpay txtCashAmt txtcashsettled txttotalsettled txtreturnamt txtChequeDDAmt txtInstrumentNo
   txtDateOnInstrument txtBankName txtaccountno txtCardAmt txtCardNo txtCreditCardName txtCardExpDate txtReceiptNo txtauthcode"
 for id in $fields; do check "open: field $id" input "$page" $id; done
