@@ -10,7 +10,7 @@ check() { # check WHAT COMMAND...: a pass when the command succeeds
   local what=$1; shift
   if "$@" >/dev/null; then passed=$((passed + 1)); else failed=$((failed + 1)); echo "FAIL: $what"; fi
 }
-code() { curl -s -o /dev/null -w '%{http_code}' "$url$1"; }
+code() { curl -s -o "${2:-/dev/null}" -w '%{http_code}' "$url$1"; } # code PATH [FILE]: its HTTP status
 status() { [ "$(code "$1")" = 200 ]; }
 input() { grep -o "<input [^>]*id=\"$2\"[^>]*>" "$1"; } # input FILE ID: that field's tag
 field() { input "$1" "$2" | sed -n 's/.* value="\([^"]*\)".*/\1/p'; } # field FILE ID: its value
@@ -28,7 +28,7 @@ done
 
 # 1. Opening the page: every field, the read-only and disabled figures, its scripts and stylesheets.
 page=$tmp/page.html
-check "open: the page answers 200" [ "$(curl -s -o "$page" -w '%{http_code}' "$url/PaymentMode.aspx")" = 200 ]
+check "open: the page answers 200" [ "$(code /PaymentMode.aspx "$page")" = 200 ]
 fields="txtPatpay txtCashAmt txtcashsettled txttotalsettled txtreturnamt txtChequeDDAmt txtInstrumentNo
   txtDateOnInstrument txtBankName txtaccountno txtCardAmt txtCardNo txtCreditCardName txtCardExpDate txtReceiptNo txtauthcode"
 for id in $fields; do check "open: field $id" input "$page" $id; done
